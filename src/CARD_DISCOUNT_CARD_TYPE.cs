@@ -1,0 +1,16 @@
+namespace TransactionIf
+{
+    public enum CARD_DISCOUNT_CARD_TYPE
+    {
+        /// <summary>
+        /// Unnumbered members start at zero and count up by one.
+        /// </summary>
+        TRX_CARD_DISCOUNT_CARD_TYPE_PURE_DISCOUNT_CARD,
+        TRX_CARD_DISCOUNT_CARD_TYPE_PAYMENT_CARD,
+        TRX_CARD_DISCOUNT_CARD_TYPE_COUPON,
+        TRX_CARD_DISCOUNT_CARD_TYPE_DIPLOMAT_CARD,
+        TRX_CARD_DISCOUNT_CARD_TYPE_PARTNER_DISCOUNT,
+        TRX_CARD_DISCOUNT_CARD_TYPE_PARTNER_DISCOUNT_PLUS_LOYALTY,
+        TRX_CARD_DISCOUNT_CARD_TYPE_LOYALTY_PROMOTION_DISCOUNT
+    }
+}

@@ -1,0 +1,75 @@
+using System.Runtime.InteropServices;
+
+namespace TransactionIf
+{
+    /// <summary>
+    /// Receives StateChange calls from the COM batch object and forwards them to the managed
+    /// delegate; the cookie identifies the connection so it can be unadvised later.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _IXBatchEvents_SinkHelper : _IXBatchEvents
+    {
+        public int m_dwCookie;
+        public _IXBatchEvents_StateChangeEventHandler m_StateChangeDelegate;
+
+        public void StateChange(int a, int b)
+        {
+            // A null delegate means no managed handler is attached, so the event is dropped
+            // silently.
+            if (m_StateChangeDelegate != null)
+            {
+                m_StateChangeDelegate(a, b);
+            }
+        }
+
+        internal _IXBatchEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_StateChangeDelegate = null;
+        }
+
+    }
+
+    /// <summary>
+    /// Sink for the store-level events; one instance holds both delegates under a single connection
+    /// cookie.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _IPXEvents_SinkHelper : _IPXEvents
+    {
+        public int m_dwCookie;
+        public _IPXEvents_BatchReadyEventHandler m_BatchReadyDelegate;
+        public _IPXEvents_StateEventHandler m_StateDelegate;
+
+        /// <summary>
+        /// The third argument is passed by reference, so a handler's change to it flows back to the
+        /// COM caller.
+        /// </summary>
+        public void BatchReady(int a, int b, ref int c)
+        {
+            if (m_BatchReadyDelegate != null)
+            {
+                // When no handler is attached, c is returned to the caller unchanged.
+                m_BatchReadyDelegate(a, b, ref c);
+            }
+        }
+
+        public void State(int a)
+        {
+            if (m_StateDelegate != null)
+            {
+                m_StateDelegate(a);
+            }
+        }
+
+        internal _IPXEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_BatchReadyDelegate = null;
+            m_StateDelegate = null;
+        }
+
+    }
+}
