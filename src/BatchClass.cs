@@ -58,5 +58,6 @@ namespace TransactionIf
         [DispId(8)]
         public virtual extern int CloseTrans([In] int lNum, [In] int lReason);
 
+        public virtual extern event _IXBatchEvents_StateChangeEventHandler StateChange;
     }
 }

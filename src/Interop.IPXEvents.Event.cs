@@ -3,8 +3,10 @@ namespace TransactionIf {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    ///Пояснение для _IPXEvents_Event
-    ///</summary>
+    /// Tells the runtime that subscribing to events of the _IPXEvents source interface goes through
+    /// _IPXEvents_EventProvider, which adds and removes sinks on the component's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_IPXEvents), typeof(_IPXEvents_EventProvider))]
     public interface _IPXEvents_Event {
 
         /// <summary>
@@ -19,35 +21,10 @@ namespace TransactionIf {
     }
 
     /// <summary>
-    /// Tells the runtime that subscribing to events of this source interface goes through
-    /// _IPXEvents_EventProvider, which adds and removes sinks on the component's connection point.
-    /// </summary>
-    [ComEventInterface(typeof(_IPXEvents), typeof(_IPXEvents_EventProvider))]
-    [TypeIdentifierAttribute()]
-    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
-    [GuidAttribute("B3CEC089-9C2A-D511-AF67-005004518B8B")]
-    public interface _IPXEvents {
-    }
-
-    /// <summary>
-    ///Пояснение для _IPXEvents_BatchReadyEventHandler
-    ///</summary>
-    [TypeIdentifierAttribute()]
-    [ComVisibleAttribute(false)]
-    public delegate void _IPXEvents_BatchReadyEventHandler(TransactionIf.IXBatch Batch);
-
-    /// <summary>
-    ///Пояснение для _IPXEvents_StateEventHandler
-    ///</summary>
-    [TypeIdentifierAttribute()]
-    [ComVisibleAttribute(false)]
-    public delegate void _IPXEvents_StateEventHandler(int State);
-
-    /// <summary>
     ///Пояснение для _IPXEvents_SinkHelper
     ///</summary>
     [ComVisibleAttribute(false)]
-    public class _IPXEvents_SinkHelper {
+    public partial class _IPXEvents_SinkHelper {
 
         /// <summary>
         ///Пояснение для _IPXEvents_SinkHelper.m_dwCookie

@@ -3,8 +3,10 @@ namespace TransactionIf {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    ///Пояснение для _IXBatchEvents_Event
-    ///</summary>
+    /// Routes subscriptions to StateChange on the _IXBatchEvents source interface through
+    /// _IXBatchEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_IXBatchEvents), typeof(_IXBatchEvents_EventProvider))]
     public interface _IXBatchEvents_Event {
 
         /// <summary>
@@ -14,28 +16,10 @@ namespace TransactionIf {
     }
 
     /// <summary>
-    /// Routes subscriptions to StateChange on this source interface through
-    /// _IXBatchEvents_EventProvider.
-    /// </summary>
-    [ComEventInterface(typeof(_IXBatchEvents), typeof(_IXBatchEvents_EventProvider))]
-    [TypeIdentifierAttribute()]
-    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
-    [GuidAttribute("F788D72F-ED28-D511-AF67-005004518B8B")]
-    public interface _IXBatchEvents {
-    }
-
-    /// <summary>
-    ///Пояснение для _IXBatchEvents_StateChangeEventHandler
-    ///</summary>
-    [TypeIdentifierAttribute()]
-    [ComVisibleAttribute(false)]
-    public delegate void _IXBatchEvents_StateChangeEventHandler(int State);
-
-    /// <summary>
     ///Пояснение для _IXBatchEvents_SinkHelper
     ///</summary>
     [ComVisibleAttribute(false)]
-    public class _IXBatchEvents_SinkHelper {
+    public partial class _IXBatchEvents_SinkHelper {
 
         /// <summary>
         ///Пояснение для _IXBatchEvents_SinkHelper.m_dwCookie

@@ -278,6 +278,8 @@ namespace TransactionIf
         public virtual extern int SetFilePos([In] int lNum, [In] int lOfs);
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int CloseBatch([In] int lNum, [In] int lPOS, [In] int lFlags);
+        public virtual extern event _IPXEvents_BatchReadyEventHandler BatchReady;
+        public virtual extern event _IPXEvents_StateEventHandler State;
     }
 
     public enum SHIFT_STATUS

@@ -8,11 +8,8 @@ namespace TransactionIf
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class _IXBatchEvents_SinkHelper : _IXBatchEvents
+    public sealed partial class _IXBatchEvents_SinkHelper : _IXBatchEvents
     {
-        public int m_dwCookie;
-        public _IXBatchEvents_StateChangeEventHandler m_StateChangeDelegate;
-
         public void StateChange(int a, int b)
         {
             // A null delegate means no managed handler is attached, so the event is dropped
@@ -37,12 +34,8 @@ namespace TransactionIf
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class _IPXEvents_SinkHelper : _IPXEvents
+    public sealed partial class _IPXEvents_SinkHelper : _IPXEvents
     {
-        public int m_dwCookie;
-        public _IPXEvents_BatchReadyEventHandler m_BatchReadyDelegate;
-        public _IPXEvents_StateEventHandler m_StateDelegate;
-
         /// <summary>
         /// The third argument is passed by reference, so a handler's change to it flows back to the
         /// COM caller.
@@ -71,5 +64,71 @@ namespace TransactionIf
             m_StateDelegate = null;
         }
 
+    }
+
+    internal sealed partial class _IXBatchEvents_EventProvider
+    {
+        /// <summary>
+        /// Called by Dispose: unadvises every sink helper still in the list, then releases the
+        /// connection point and clears both fields, so the next add runs Init again. Like a
+        /// finalizer it lets no exception escape; without COM the release itself throws.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IXBatchEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
+    internal sealed partial class _IPXEvents_EventProvider
+    {
+        /// <summary>
+        /// Called by Dispose: unadvises every sink helper still in the list, then releases the
+        /// connection point and clears both fields, so the next add runs Init again. Like a
+        /// finalizer it lets no exception escape; without COM the release itself throws.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IPXEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }
