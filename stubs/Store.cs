@@ -104,7 +104,7 @@ namespace TransactionIf.Stubs
 
         public int OpenBatch(int lNum, int lPOS, ref object ppUnk)
         {
-            StoreBatch batch = written.FirstOrDefault(b => b.Number == lNum && b.Pos == lPOS);
+            StoreBatch batch = FindWritten(lNum, lPOS);
             if (batch == null)
             {
                 return (int)XERROR.X_BATCH_NOT_FOUND;
@@ -112,6 +112,8 @@ namespace TransactionIf.Stubs
             ppUnk = current = batch;
             return (int)XERROR.X_OK;
         }
+
+        private StoreBatch FindWritten(int lNum, int lPOS) => written.FirstOrDefault(b => b.Number == lNum && b.Pos == lPOS);
 
         public int FindBatch(int lNum, int lPOS, bool bForward, out object ppUnk)
         {
@@ -171,7 +173,7 @@ namespace TransactionIf.Stubs
 
         public int CloseBatch(int lNum, int lPOS, int lFlags)
         {
-            StoreBatch batch = written.FirstOrDefault(b => b.Number == lNum && b.Pos == lPOS);
+            StoreBatch batch = FindWritten(lNum, lPOS);
             if (batch == null)
             {
                 return (int)XERROR.X_BATCH_NOT_FOUND;

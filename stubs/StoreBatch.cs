@@ -61,11 +61,12 @@ namespace TransactionIf.Stubs
             {
                 return (int)BATCH_ERROR.BATCH_NOT_OPEN;
             }
-            if (RecordTypes.For(iType) == null)
+            System.Type recordInterface = RecordTypes.For(iType);
+            if (recordInterface == null)
             {
                 return (int)BATCH_ERROR.BATCH_UNKNOWN_TYPE;
             }
-            Record record = Record.Create(RecordTypes.For(iType), iType, iSubType);
+            Record record = Record.Create(recordInterface, iType, iSubType);
             records.Add(record);
             ppUnk = record;
             return (int)BATCH_ERROR.BATCH_OK;
