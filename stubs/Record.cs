@@ -28,13 +28,13 @@ namespace TransactionIf.Stubs
             return record;
         }
 
-        internal int Close()
+        internal int Close(TRANS_STATES closedState = TRANS_STATES.XCLOSED)
         {
-            if (State == TRANS_STATES.XCLOSED)
+            if (State != TRANS_STATES.XOPEN)
             {
                 return (int)TRANS_ERROR.TRANS_ALREADY_CLOSED;
             }
-            State = TRANS_STATES.XCLOSED;
+            State = closedState;
             return (int)TRANS_ERROR.TRANS_OK;
         }
 

@@ -109,6 +109,7 @@ namespace TransactionIf.Stubs
             {
                 return (int)XERROR.X_BATCH_NOT_FOUND;
             }
+            MoveTo(batch);
             ppUnk = current = batch;
             return (int)XERROR.X_OK;
         }
@@ -126,8 +127,16 @@ namespace TransactionIf.Stubs
             {
                 return (int)XERROR.X_BATCH_NOT_FOUND;
             }
+            MoveTo(batch);
             current = batch;
             return (int)XERROR.X_OK;
+        }
+
+        /// <summary>Puts the file position on a found or opened batch, where SkipBatch steps from.</summary>
+        private void MoveTo(StoreBatch batch)
+        {
+            position = written.IndexOf(batch);
+            offset = 0;
         }
 
         public int SkipBatch(int lSkip, out object ppUnk)
@@ -178,12 +187,7 @@ namespace TransactionIf.Stubs
             {
                 return (int)XERROR.X_BATCH_NOT_FOUND;
             }
-            switch ((BATCH_OPERATION)lFlags)
-            {
-                case BATCH_OPERATION.BATCH_XWRITE_ABORT: batch.SetState(BATCH_STATES.BABORTED); break;
-                case BATCH_OPERATION.BATCH_XWRITE_CANC: batch.SetState(BATCH_STATES.BCANCELLED); break;
-                default: batch.SetState(BATCH_STATES.BCLOSED); break;
-            }
+            batch.SetState(StoreBatch.ClosedState(lFlags));
             return (int)XERROR.X_OK;
         }
 

@@ -50,8 +50,19 @@ namespace TransactionIf.Stubs
             {
                 return (int)BATCH_ERROR.BATCH_TRANS_STILL_OPEN;
             }
-            SetState(BATCH_STATES.BCLOSED);
+            SetState(ClosedState(lReason));
             return (int)BATCH_ERROR.BATCH_OK;
+        }
+
+        /// <summary>The state that a BATCH_OPERATION closes a batch in.</summary>
+        internal static BATCH_STATES ClosedState(int operation)
+        {
+            switch ((BATCH_OPERATION)operation)
+            {
+                case BATCH_OPERATION.BATCH_XWRITE_ABORT: return BATCH_STATES.BABORTED;
+                case BATCH_OPERATION.BATCH_XWRITE_CANC: return BATCH_STATES.BCANCELLED;
+                default: return BATCH_STATES.BCLOSED;
+            }
         }
 
         public int CreateTrans(short iType, short iSubType, out object ppUnk)
@@ -104,7 +115,8 @@ namespace TransactionIf.Stubs
             {
                 return (int)BATCH_ERROR.BATCH_TRANS_NOTFOUND;
             }
-            return records[lNum - 1].Close();
+            return records[lNum - 1].Close(
+                lReason == (int)TRANS_OPERATION.TRANS_XWRITE_ABORT ? TRANS_STATES.XABORTED : TRANS_STATES.XCLOSED);
         }
     }
 
