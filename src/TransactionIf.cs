@@ -10,13 +10,13 @@ namespace TransactionIf
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class _IXBatchEvents_SinkHelper : _IXBatchEvents
     {
-        public void StateChange(int a, int b)
+        public void StateChange(int lBatch, int lState)
         {
             // A null delegate means no managed handler is attached, so the event is dropped
             // silently.
             if (m_StateChangeDelegate != null)
             {
-                m_StateChangeDelegate(a, b);
+                m_StateChangeDelegate(lBatch, lState);
             }
         }
 
@@ -40,20 +40,20 @@ namespace TransactionIf
         /// The third argument is passed by reference, so a handler's change to it flows back to the
         /// COM caller.
         /// </summary>
-        public void BatchReady(int a, int b, ref int c)
+        public void BatchReady(int lBatch, int lPOS, ref int lResponse)
         {
             if (m_BatchReadyDelegate != null)
             {
-                // When no handler is attached, c is returned to the caller unchanged.
-                m_BatchReadyDelegate(a, b, ref c);
+                // When no handler is attached, lResponse is returned to the caller unchanged.
+                m_BatchReadyDelegate(lBatch, lPOS, ref lResponse);
             }
         }
 
-        public void State(int a)
+        public void State(int lState)
         {
             if (m_StateDelegate != null)
             {
-                m_StateDelegate(a);
+                m_StateDelegate(lState);
             }
         }
 
