@@ -10,7 +10,7 @@ namespace TransactionIf
     /// calls go through the vtable. Members and their accessors must therefore keep their exact
     /// order, and the DispIds must match the type library for late-bound callers.
     /// </summary>
-    [Guid("169E6F37-38B5-11D5-AF6A-005004518B8B"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("169E6F37-38B5-11D5-AF6A-005004518B8B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IXCard
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace TransactionIf
     /// OLE-automation compatible, so the Guid and DispIds must match the registered type library
     /// exactly or late-bound and vtable calls reach the wrong member.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("8EAED32A-9E03-4810-A474-ABAC6735F8A7")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8EAED32A-9E03-4810-A474-ABAC6735F8A7")]
     public interface IXGradeMode
     {
         [DispId(1)]

@@ -8,7 +8,7 @@ namespace TransactionIf
     /// Same dual-interface layout as IXGradeMode: the Guid, DispIds and declaration order bind this
     /// type to the COM server, so none may change independently of it.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("9E5895A4-3334-11D5-AF69-005004518B8B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9E5895A4-3334-11D5-AF69-005004518B8B")]
     public interface IXHeader
     {
         [DispId(1)]

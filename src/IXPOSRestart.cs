@@ -11,7 +11,7 @@ namespace TransactionIf
     /// </summary>
     [ComImport]
     [Guid("B4BF709A-0DEE-4DA6-823E-F1AABA913F19")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IXPOSRestart
     {
         // Properties

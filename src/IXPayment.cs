@@ -10,7 +10,7 @@ namespace TransactionIf
     /// on both sides.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2FD788F8-28ED-11D5-AF67-005004518B8B")]
     public interface IXPayment
     {

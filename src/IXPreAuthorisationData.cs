@@ -9,7 +9,7 @@ namespace TransactionIf
     /// </summary>
     [ComImport]
     [Guid("728A82CA-B877-4208-BBD5-100FEF41E550")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IXPreAuthorisationData
     {
         // Properties

@@ -9,7 +9,7 @@ namespace TransactionIf
     /// </summary>
     [ComImport]
     [Guid("DC502976-A338-4EBC-A8AC-E33E21D32CFA")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IXPreAuthorisationList
     {
         [DispId(1)]

@@ -10,7 +10,7 @@ namespace TransactionIf
     /// TypeLibType 0x1040 marks it dual and dispatchable, so callers may bind by vtable or by
     /// DispId.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("A7354C21-2DC7-11D5-AF68-005004518B8B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A7354C21-2DC7-11D5-AF68-005004518B8B")]
     public interface IXShiftInfo
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TransactionIf
     /// Dispatch-only COM interface; TypeLibType 4160 marks it dual and dispatchable, so members are
     /// matched by DispId, not by declaration order or name.
     /// </summary>
-    [ComImport, Guid("7781ECE1-5347-11D5-AF70-005004518B8B"), TypeLibType((short)4160)]
+    [ComImport, Guid("7781ECE1-5347-11D5-AF70-005004518B8B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IXWDMDiscrep
     {
         [DispId(1)]

@@ -8,7 +8,7 @@ namespace TransactionIf
     /// Same dual dispatch layout as IXWDMDiscrep, but the DispIds from 7 onward map to different
     /// fields, so the two interfaces cannot share a caller by number.
     /// </summary>
-    [ComImport, TypeLibType((short)4160), Guid("7781ECE2-5347-11D5-AF70-005004518B8B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7781ECE2-5347-11D5-AF70-005004518B8B")]
     public interface IXWDMFuelPrice
     {
         [DispId(1)]

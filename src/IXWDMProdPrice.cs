@@ -8,7 +8,7 @@ namespace TransactionIf
     /// Product counterpart of IXWDMFuelPrice; ProductType and ProductNo take the place of Grade,
     /// which shifts every later DispId up by one.
     /// </summary>
-    [ComImport, TypeLibType((short)4160), Guid("A708F6E7-A504-4221-BCCD-4D102F1D74AB")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A708F6E7-A504-4221-BCCD-4D102F1D74AB")]
     public interface IXWDMProdPrice
     {
         [DispId(1)]

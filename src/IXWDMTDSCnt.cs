@@ -8,7 +8,7 @@ namespace TransactionIf
     /// Meter reading record; unlike the price interfaces its numbering is contiguous, with
     /// TimeStamp at 4 and not 6.
     /// </summary>
-    [ComImport, Guid("C06D2852-E0E8-429C-B8BB-7B3BD19FAD74"), TypeLibType((short)4160)]
+    [ComImport, Guid("C06D2852-E0E8-429C-B8BB-7B3BD19FAD74"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IXWDMTDSCnt
     {
         [DispId(1)]

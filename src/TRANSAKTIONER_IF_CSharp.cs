@@ -10,7 +10,7 @@ namespace TransactionIf
 	/// slots in declaration order. Reordering, inserting or removing a member shifts every later
 	/// slot and breaks early-bound callers without any compile error.
 	/// </summary>
-	[ComImport, TypeLibType(((short) 0x1040)), Guid("169E6F3B-38B5-11d5-AF6A-005004518B8B")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("169E6F3B-38B5-11d5-AF6A-005004518B8B")]
 	public interface IXIOCustomer
 	{
 		/// <summary>
@@ -81,7 +81,7 @@ namespace TransactionIf
 	/// from 1. A DispId is only unique within one interface, so the 1 here is unrelated to the 1 on
 	/// any other interface.
 	/// </summary>
-	[ComImport, Guid("169E6F39-38B5-11D5-AF6A-005004518B8B"), TypeLibType(((short) 0x1040))]
+	[ComImport, Guid("169E6F39-38B5-11D5-AF6A-005004518B8B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IXInOut
 	{
 		[DispId(1)]
@@ -129,7 +129,7 @@ namespace TransactionIf
 	/// The GUID differs from IXInOut only in its first group, but COM treats it as a wholly
 	/// distinct interface identity.
 	/// </summary>
-	[ComImport, Guid("169E6F3A-38B5-11D5-AF6A-005004518B8B"), TypeLibType(((short) 0x1040))]
+	[ComImport, Guid("169E6F3A-38B5-11D5-AF6A-005004518B8B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IXInternalMop
 	{
 		[DispId(1)]
@@ -192,7 +192,7 @@ namespace TransactionIf
 	/// This interface has an unrelated GUID, but it follows the same dual layout and ordering rules
 	/// as the other three.
 	/// </summary>
-	[ComImport, TypeLibType(((short) 0x1040)), Guid("1505B776-C84D-45CF-AC18-FDB53C73EB68")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("1505B776-C84D-45CF-AC18-FDB53C73EB68")]
 	public interface IXInternalMopCorr
 	{
 		[DispId(1)]

@@ -203,7 +203,7 @@ namespace TransactionIf
     /// members return an int status that is compared against XERROR codes, where X_OK is zero and
     /// failures are negative.
     /// </summary>
-    [ComImport, ComSourceInterfaces("TransactionIf._IPXEvents\x0\x0"), TypeLibType((short) 2), Guid("89C0CEB2-2A9C-11D5-AF67-005004518B8B"), ClassInterface((short) 0)]
+    [ComImport, ComSourceInterfaces("TransactionIf._IPXEvents\x0\x0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("89C0CEB2-2A9C-11D5-AF67-005004518B8B"), ClassInterface(ClassInterfaceType.None)]
     public class PXClass : IPX, PX, _IPXEvents_Event
     {
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall)]
@@ -448,7 +448,7 @@ namespace TransactionIf
         TI_LOYALTY_SWIPED_CARD_SCANNED = 2
     }
 
-    [ClassInterface((short) 0), Guid("6AEA7894-E7C7-11D5-AFB6-005004518B8B"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("6AEA7894-E7C7-11D5-AFB6-005004518B8B"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class TransactionsClass : IXTransactions, Transactions, IEnumerable
     {
         /// <summary>
