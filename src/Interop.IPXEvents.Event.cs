@@ -68,26 +68,10 @@ namespace TransactionIf {
         ///</summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid g = new System.Guid(new byte[] {
-                    179,
-                    206,
-                    192,
-                    137,
-                    156,
-                    42,
-                    213,
-                    17,
-                    175,
-                    103,
-                    0,
-                    80,
-                    4,
-                    81,
-                    139,
-                    139});
+            System.Guid g = typeof(_IPXEvents).GUID;
             // If this throws, m_ConnectionPoint stays null, so the next add calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list is created together with the connection point and cleared together with it,
             // so both are null or both are set; remove relies on the list check alone.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -58,26 +58,10 @@ namespace TransactionIf {
         ///</summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid g = new System.Guid(new byte[] {
-                    247,
-                    136,
-                    215,
-                    47,
-                    237,
-                    40,
-                    213,
-                    17,
-                    175,
-                    103,
-                    0,
-                    80,
-                    4,
-                    81,
-                    139,
-                    139});
+            System.Guid g = typeof(_IXBatchEvents).GUID;
             // If this throws, m_ConnectionPoint stays null and the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // Created and cleared together with the connection point, so remove can test the list
             // alone.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
