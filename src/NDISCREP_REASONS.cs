@@ -1,0 +1,12 @@
+namespace TransactionIf
+{
+    public enum NDISCREP_REASONS
+    {
+        DISCREP_REASON_NORMAL = 0,
+        DISCREP_REASON_METER_ROLLOVER = 1,
+        DISCREP_REASON_METER_CHANGE = 2,
+        DISCREP_REASON_FPUDIFF = 3,
+        DISCREP_REASON_PRICEDIFF = 4,
+        DISCREP_REASON_CNT_RESET = 5
+    }
+}
