@@ -3,46 +3,6 @@ namespace TransactionIf {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Tells the runtime that subscribing to events of the _IPXEvents source interface goes through
-    /// _IPXEvents_EventProvider, which adds and removes sinks on the component's connection point.
-    /// </summary>
-    [ComEventInterface(typeof(_IPXEvents), typeof(_IPXEvents_EventProvider))]
-    public interface _IPXEvents_Event {
-
-        /// <summary>
-        ///Пояснение для _IPXEvents_Event.BatchReady
-        ///</summary>
-        event _IPXEvents_BatchReadyEventHandler BatchReady;
-
-        /// <summary>
-        ///Пояснение для _IPXEvents_Event.State
-        ///</summary>
-        event _IPXEvents_StateEventHandler State;
-    }
-
-    /// <summary>
-    ///Пояснение для _IPXEvents_SinkHelper
-    ///</summary>
-    [ComVisibleAttribute(false)]
-    public partial class _IPXEvents_SinkHelper {
-
-        /// <summary>
-        ///Пояснение для _IPXEvents_SinkHelper.m_dwCookie
-        ///</summary>
-        public int m_dwCookie;
-
-        /// <summary>
-        ///Пояснение для _IPXEvents_SinkHelper.m_BatchReadyDelegate
-        ///</summary>
-        public _IPXEvents_BatchReadyEventHandler m_BatchReadyDelegate;
-
-        /// <summary>
-        ///Пояснение для _IPXEvents_SinkHelper.m_StateDelegate
-        ///</summary>
-        public _IPXEvents_StateEventHandler m_StateDelegate;
-    }
-
-    /// <summary>
     ///Пояснение для _IPXEvents_EventProvider
     ///</summary>
     [ComVisibleAttribute(false)]
@@ -227,6 +187,28 @@ namespace TransactionIf {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+
+        /// <summary>
+        /// Called by Dispose: unadvises every sink helper still in the list, then releases the
+        /// connection point and clears both fields, so the next add runs Init again. Like a
+        /// finalizer it lets no exception escape; without COM the release itself throws.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    foreach (_IPXEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            } catch (System.Exception) {
+            } finally {
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
 
         public void Dispose() {
             Finalize();

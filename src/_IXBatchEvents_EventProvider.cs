@@ -3,36 +3,6 @@ namespace TransactionIf {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Routes subscriptions to StateChange on the _IXBatchEvents source interface through
-    /// _IXBatchEvents_EventProvider.
-    /// </summary>
-    [ComEventInterface(typeof(_IXBatchEvents), typeof(_IXBatchEvents_EventProvider))]
-    public interface _IXBatchEvents_Event {
-
-        /// <summary>
-        ///Пояснение для _IXBatchEvents_Event.StateChange
-        ///</summary>
-        event _IXBatchEvents_StateChangeEventHandler StateChange;
-    }
-
-    /// <summary>
-    ///Пояснение для _IXBatchEvents_SinkHelper
-    ///</summary>
-    [ComVisibleAttribute(false)]
-    public partial class _IXBatchEvents_SinkHelper {
-
-        /// <summary>
-        ///Пояснение для _IXBatchEvents_SinkHelper.m_dwCookie
-        ///</summary>
-        public int m_dwCookie;
-
-        /// <summary>
-        ///Пояснение для _IXBatchEvents_SinkHelper.m_StateChangeDelegate
-        ///</summary>
-        public _IXBatchEvents_StateChangeEventHandler m_StateChangeDelegate;
-    }
-
-    /// <summary>
     ///Пояснение для _IXBatchEvents_EventProvider
     ///</summary>
     [ComVisibleAttribute(false)]
@@ -146,6 +116,28 @@ namespace TransactionIf {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+
+        /// <summary>
+        /// Called by Dispose: unadvises every sink helper still in the list, then releases the
+        /// connection point and clears both fields, so the next add runs Init again. Like a
+        /// finalizer it lets no exception escape; without COM the release itself throws.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    foreach (_IXBatchEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            } catch (System.Exception) {
+            } finally {
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
 
         public void Dispose() {
             Finalize();
